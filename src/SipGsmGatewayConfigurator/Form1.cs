@@ -120,7 +120,7 @@ namespace WindowsFormsApplication2
             try 
             {
                 String key = @"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\{840048D5-7842-498A-9F22-67351B21AE16}";
-                InstallFolder = Registry.GetValue(key, "InstallLocation", -1).ToString();
+                InstallFolder = Registry.GetValue(key, "InstallLocation", "").ToString();
             }
             catch
             {
@@ -189,6 +189,7 @@ namespace WindowsFormsApplication2
                 el_dial_wait_timeout.Text = sipConf.gate.dial_wait_timeout;
                 el_dial_end_symbol.Text = sipConf.gate.dial_end_symbol;
                 el_dial_end_timeout.Text = sipConf.gate.dial_end_timeout;
+                el_check_sip_prefix.Text = sipConf.gate.check_sip_prefix;
                 el_sip2gsm_only_default_number.Checked = Convert.ToBoolean(int.Parse(sipConf.gate.sip2gsm_only_default_number));
                 
                 
