@@ -236,6 +236,7 @@ namespace WindowsFormsApplication2
                 {
                     line = line.Replace("&lt;", "<");
                     line = line.Replace("&gt;", ">");
+                    line = line.Replace("&amp;", "&");
                     //Пытаемся убрать xml xsd
                     line = line.Replace("xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"", "");
                     line = line.Replace("xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"", "");
@@ -257,7 +258,7 @@ namespace WindowsFormsApplication2
                 int millisec1 = Environment.TickCount;
                 TimeSpan timeout = TimeSpan.FromMilliseconds(timeoutMilliseconds);
 
-                service.Stop();
+                if (service.Status != System.ServiceProcess.ServiceControllerStatus.Stopped) service.Stop();
                 service.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Stopped, timeout);
 
                 // count the rest of the timeout
@@ -267,8 +268,9 @@ namespace WindowsFormsApplication2
                 service.Start();
                 service.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Running, timeout);
             }
-            catch 
+            catch (Exception ex)
             {
+                MessageBox.Show("Не удалось перезапустить службу " + serviceName + "\r\n" + ex.Message);
             }
         }
 

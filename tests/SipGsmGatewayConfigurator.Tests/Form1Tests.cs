@@ -80,6 +80,19 @@ namespace SipGsmGatewayConfigurator.Tests
 
         static void Close(Form dialog) => ((Button)dialog.Controls.Find("button1", false)[0]).PerformClick();
 
+        // "Применить"; возвращает тексты показанных сообщений
+        List<string> Apply()
+        {
+            var messages = new List<string>();
+            using (OnDialogs(dialog =>
+            {
+                messages.Add((string)Field(dialog, "msgbox_text"));
+                dialog.Close();
+            }))
+                Find<Button>("button1").PerformClick();
+            return messages;
+        }
+
         [Fact]
         public void Start_ListsModemsOfInstallFolderAndSetsHints()
         {
@@ -160,7 +173,8 @@ namespace SipGsmGatewayConfigurator.Tests
             Find<CheckBox>("el_send_progress").Checked = false;
             Find<ComboBox>("el_dtmf_type").SelectedItem = "SIP_DTMF_INBOUND";
             Find<TextBox>("el_audio_rxgain").Text = "0,8";
-            Find<Button>("button1").PerformClick();
+            Find<TextBox>("el_password").Text = "a&b<c>";
+            var messages = Apply();
 
             var file = ConfigFile(GateImei);
             Assert.Contains("<config   version=\"101029\">", file);
@@ -170,9 +184,13 @@ namespace SipGsmGatewayConfigurator.Tests
             Assert.Contains("<dtmf_type><![CDATA[SIP_DTMF_INBOUND]]></dtmf_type>", file);
             Assert.Contains("<audio_rxgain><![CDATA[0,8]]></audio_rxgain>", file);
             Assert.Contains("<domain><![CDATA[pbx.example.com]]></domain>", file);
+            Assert.Contains("<password><![CDATA[a&b<c>]]></password>", file);
             Assert.False(File.Exists(Path.Combine(installDir, "Cfg", GateImei + "_")));
             Assert.Equal("555", form.sipConf.gate.sip_default_number);
             Assert.True(Find<RadioButton>("elRouter").Checked);
+            Assert.Equal("a&b<c>", Find<TextBox>("el_password").Text);
+            // Службы SipGsmService здесь нет: о неудачном перезапуске сообщается
+            Assert.StartsWith("Не удалось перезапустить службу SipGsmService", Assert.Single(messages));
         }
 
         [Fact]
@@ -192,7 +210,7 @@ namespace SipGsmGatewayConfigurator.Tests
                 Find<TabControl>("tabControl1").SelectedTab = Find<TabPage>("tabPage2");
                 Find<Button>("el_btn_codeks").PerformClick();
             }
-            Find<Button>("button1").PerformClick();
+            Apply();
 
             Assert.Equal(new[] { "SIP_CODEC_G711A", "SIP_CODEC_G711U", "SIP_CODEC_GS729", "SIP_CODEC_GSM" }, shown);
             var file = ConfigFile(GateImei);
@@ -217,7 +235,7 @@ namespace SipGsmGatewayConfigurator.Tests
                 Find<TabControl>("tabControl1").SelectedTab = Find<TabPage>("tabPage3");
                 Find<Button>("button3").PerformClick();
             }
-            Find<Button>("button1").PerformClick();
+            Apply();
 
             Assert.Equal(new[] { "697,0", "941,0", "1209,0", "1633,0" }, shown);
             var file = ConfigFile(GateImei);
