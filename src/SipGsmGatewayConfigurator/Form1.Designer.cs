@@ -479,7 +479,7 @@ namespace WindowsFormsApplication2
             this.el_cid_where.Name = "el_cid_where";
             this.el_cid_where.Size = new System.Drawing.Size(127, 21);
             this.el_cid_where.TabIndex = 20;
-            this.el_cid_where.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged);
+            this.el_cid_where.SelectedIndexChanged += new System.EventHandler(this.el_cid_where_SelectedIndexChanged);
             // 
             // label20
             // 
@@ -528,7 +528,7 @@ namespace WindowsFormsApplication2
             this.el_keepalive_interval.Name = "el_keepalive_interval";
             this.el_keepalive_interval.Size = new System.Drawing.Size(60, 20);
             this.el_keepalive_interval.TabIndex = 15;
-            this.el_keepalive_interval.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.el_keepalive_interval.TextChanged += new System.EventHandler(this.el_keepalive_interval_TextChanged);
             // 
             // el_keepalive
             // 

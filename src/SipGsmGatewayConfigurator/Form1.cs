@@ -492,7 +492,7 @@ namespace WindowsFormsApplication2
         }
 
 		// Период отправки пакетов Keepalive
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void el_keepalive_interval_TextChanged(object sender, EventArgs e)
         {
           sipConf.sip.keepalive_interval = el_keepalive_interval.Text;
         }
@@ -504,7 +504,7 @@ namespace WindowsFormsApplication2
         }
 
 		// Передача номерного определителя при звонке из GSM в SIP
-        private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        private void el_cid_where_SelectedIndexChanged(object sender, EventArgs e)
         {
           sipConf.sip.cid_where = el_cid_where.Text;
         }
