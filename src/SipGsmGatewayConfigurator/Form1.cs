@@ -140,9 +140,9 @@ namespace WindowsFormsApplication2
             return InstallFolder;
         }
 
-        private List<string> getFilesInFolder(string PatchName)
+        private List<string> getFilesInFolder(string folderName)
         {
-            System.IO.DirectoryInfo dir = new System.IO.DirectoryInfo(PatchName);
+            System.IO.DirectoryInfo dir = new System.IO.DirectoryInfo(folderName);
             List<String> files = new List<string>();
             foreach (System.IO.FileInfo file in dir.GetFiles())
             {
@@ -167,8 +167,8 @@ namespace WindowsFormsApplication2
         {
             using (System.IO.StreamWriter sw = new System.IO.StreamWriter(fileName))
             {
-                XmlSerializer deserializer = new XmlSerializer(typeof(config));
-                deserializer.Serialize(sw, sipConf);
+                XmlSerializer serializer = new XmlSerializer(typeof(config));
+                serializer.Serialize(sw, sipConf);
             }
         }
 
