@@ -437,7 +437,7 @@ namespace WindowsFormsApplication2
           sipConf.sip.registration_interval = el_registration_interval.Text;
         }
 
-		// Длес сервера
+		// Адрес сервера
         private void el_domain_TextChanged(object sender, EventArgs e)
         {
           sipConf.sip.domain = el_domain.Text;
@@ -473,7 +473,7 @@ namespace WindowsFormsApplication2
           sipConf.sip.user_name = el_user_name.Text;
         }
 
-		// Отсабельный логин для авторизации
+		// Отдельный логин для авторизации
         private void el_login_TextChanged(object sender, EventArgs e)
         {
           sipConf.sip.login = el_login.Text;
